@@ -57,7 +57,7 @@ namespace Tests
         [Fact]
         public void LoadingAFileShowsItsFirstSnapshot()
         {
-            string path = Path.GetTempFileName() + "_net_Aggregation_1.health";
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + "_Aggregation_1.health");
             // A last block with no END marker is left out.
             File.WriteAllText(path, File.ReadAllText("net_Aggregation_1.health") + "---NETWORK STATUS BEGIN---\nX: 300\n");
             Load(path);
