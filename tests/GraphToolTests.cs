@@ -1,7 +1,9 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using GraphTool;
 using Xunit;
@@ -60,6 +62,10 @@ namespace Tests
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + "_Aggregation_1.health");
             // A last block with no END marker is left out.
             File.WriteAllText(path, File.ReadAllText("net_Aggregation_1.health") + "---NETWORK STATUS BEGIN---\nX: 300\n");
+            // Refresh and the display boxes leave the form as it is before a file is loaded.
+            Click("btnRefresh_Click");
+            Field<CheckBox>("chkShowNodeId").Checked = true;
+            Assert.Equal("Living Nodes: 0", Field<Label>("lblLivingNodes").Text);
             Load(path);
 
             Assert.Equal("Living Nodes: 6", Field<Label>("lblLivingNodes").Text);
@@ -138,8 +144,18 @@ namespace Tests
         [Fact]
         public void PaintDrawsEachNodeStateAndEnergyLevel()
         {
-            Load("net_Aggregation_1.health");
-            Click("btnLast_Click");
+            // The file's decimal points are read alike where the decimal mark is a comma.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Load("net_Aggregation_1.health");
+                Click("btnLast_Click");
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
 
             Assert.Equal(Color.Orange.ToArgb(), ColorAt(150, 100));
             Assert.Equal(Color.Green.ToArgb(), ColorAt(50.5f, 50.25f));

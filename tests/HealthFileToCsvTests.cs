@@ -20,6 +20,8 @@ namespace Tests
             start.RedirectStandardInput = true;
             start.RedirectStandardOutput = true;
             start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            // The file's decimal points are read and written alike where the decimal mark is a comma.
+            start.EnvironmentVariables["LANG"] = "de_DE.UTF-8";
             using (Process process = Process.Start(start))
             {
                 process.StandardInput.Close();
@@ -31,9 +33,9 @@ namespace Tests
             Assert.Equal(new[]
             {
                 "Time,WDQM,Energy,ConnectedNodes,Detections,Reports,Missed",
-                ",.91,7,6,0,0,0",
-                "2,.79,4.2,6,1,1,1",
-                "4,.67,1.5,5,2,2,2",
+                "0,0.91,7,6,0,0,0",
+                "2,0.79,4.2,6,1,1,1",
+                "4,0.67,1.5,5,2,2,2",
             }, rows);
             Directory.Delete(dir, true);
         }

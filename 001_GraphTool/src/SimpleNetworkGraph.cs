@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 
 namespace GraphTool
 {
@@ -65,7 +66,10 @@ namespace GraphTool
                 });
                 return;
             }
-            
+            // Refresh and the display boxes call this before any file is loaded.
+            if (network == null)
+                return;
+
             lblX.Text = "x = " + network.X_DIM.ToString();
             lblY.Text = "y = " + network.Y_DIM.ToString();
             // Nodes[0] is the sink, so it is excluded from the count.
@@ -115,7 +119,9 @@ namespace GraphTool
             if (!DoRefresh)
                 return;
 
+            Image oldImage = picNetGraph.Image;
             picNetGraph.Image = new Bitmap(picNetGraph.Width, picNetGraph.Height);
+            oldImage?.Dispose();
             Graphics g = Graphics.FromImage(picNetGraph.Image);
             g.SmoothingMode = SmoothingMode.AntiAlias;
 
@@ -129,7 +135,9 @@ namespace GraphTool
                 xScale = (float)picNetGraph.Width / network.X_DIM;
                 yScale = (float)picNetGraph.Height / network.Y_DIM;
 
+                Image oldLegend = picLegend.Image;
                 picLegend.Image = new Bitmap(picLegend.Width, picLegend.Height);
+                oldLegend?.Dispose();
                 Graphics l = Graphics.FromImage(picLegend.Image);
                 Font legendFont = new Font(FontFamily.GenericSansSerif, 10, FontStyle.Regular);
                 l.FillEllipse(new SolidBrush(Color.Green), 10, 5, 10, 10);
@@ -141,6 +149,7 @@ namespace GraphTool
                 PointF pf1 = new PointF(15, 45), pf2 = new PointF(10, 55), pf3 = new PointF(20, 55);
                 l.FillPolygon(new SolidBrush(Color.Red), new PointF[] { pf1, pf2, pf3 });
                 l.DrawString(" - Dead Node", legendFont, new SolidBrush(Color.Black), new Point(20, 45));
+                l.Dispose();
 
 
 
@@ -213,7 +222,8 @@ namespace GraphTool
                         {
                             Node nodeBase = network.Nodes[i];
                             Font labelFont = new Font(FontFamily.GenericSansSerif, 10, FontStyle.Regular);
-                            g.DrawString(i.ToString(), labelFont, new SolidBrush(Color.Brown), new Point((int)(xScale * nodeBase.X), (int)(yScale * (nodeBase.Y - 3))));
+                            g.DrawString(i.ToString(), labelFont, Brushes.Brown, new Point((int)(xScale * nodeBase.X), (int)(yScale * (nodeBase.Y - 3))));
+                            labelFont.Dispose();
                         }
                     }
                 }
@@ -226,8 +236,9 @@ namespace GraphTool
                         {
                             Node nodeBase = network.Nodes[i];
                             Font labelFont = new Font(FontFamily.GenericSansSerif, 10, FontStyle.Regular);
-                            g.DrawString(nodeBase.Energy.ToString("#.##") + "/" + nodeBase.TX_Energy.ToString("#.##") + "/" + nodeBase.RX_Energy.ToString("#.##") + "/" + nodeBase.IDDLE_Energy.ToString("#.##") + "/" + nodeBase.SLEEP_Energy.ToString("#.##"), labelFont, new SolidBrush(Color.Brown), new Point((int)(xScale * (nodeBase.X - 3)),
+                            g.DrawString(nodeBase.Energy.ToString("#.##") + "/" + nodeBase.TX_Energy.ToString("#.##") + "/" + nodeBase.RX_Energy.ToString("#.##") + "/" + nodeBase.IDDLE_Energy.ToString("#.##") + "/" + nodeBase.SLEEP_Energy.ToString("#.##"), labelFont, Brushes.Brown, new Point((int)(xScale * (nodeBase.X - 3)),
                                 (int)(yScale * (nodeBase.Y - 3))));
+                            labelFont.Dispose();
                         }
                     }
                 }
@@ -242,8 +253,9 @@ namespace GraphTool
                             if (nodeBase.DetectionCount == 0)
                                 continue;
                             Font labelFont = new Font(FontFamily.GenericSansSerif, 10, FontStyle.Regular);
-                            g.DrawString(nodeBase.DetectionCount.ToString(), labelFont, new SolidBrush(Color.Brown), new Point((int)(xScale * (nodeBase.X - 3)),
+                            g.DrawString(nodeBase.DetectionCount.ToString(), labelFont, Brushes.Brown, new Point((int)(xScale * (nodeBase.X - 3)),
                                 (int)(yScale * (nodeBase.Y - 3))));
+                            labelFont.Dispose();
                         }
                     }
                 }
@@ -258,8 +270,9 @@ namespace GraphTool
                             if (nodeBase.TX_Packets + nodeBase.RX_Packets == 0)
                                 continue;
                             Font labelFont = new Font(FontFamily.GenericSansSerif, 10, FontStyle.Regular);
-                            g.DrawString(nodeBase.TX_Packets.ToString() + "/" + nodeBase.RX_Packets.ToString(), labelFont, new SolidBrush(Color.Brown), new Point((int)(xScale * (nodeBase.X - 3)),
+                            g.DrawString(nodeBase.TX_Packets.ToString() + "/" + nodeBase.RX_Packets.ToString(), labelFont, Brushes.Brown, new Point((int)(xScale * (nodeBase.X - 3)),
                                 (int)(yScale * (nodeBase.Y - 3))));
+                            labelFont.Dispose();
                         }
                     }
                 }
@@ -273,6 +286,7 @@ namespace GraphTool
                 }
 
             }
+            g.Dispose();
             // Cleared after drawing so the invalidation caused by the new Image does not redraw
             // again.
             DoRefresh = false;
@@ -456,16 +470,16 @@ namespace GraphTool
                 string snippet = text.Substring(sIndx, eIndx - sIndx);
                 string[] tokens;
                 tokens = snippet.Split(Environment.NewLine.ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
-                x = (int)double.Parse(tokens[1].Replace("X:", "").Trim());
-                y = (int)double.Parse(tokens[2].Replace("Y:", "").Trim());
-                double time = double.Parse(tokens[3].Replace("Time:", "").Trim());
+                x = (int)double.Parse(tokens[1].Replace("X:", "").Trim(), CultureInfo.InvariantCulture);
+                y = (int)double.Parse(tokens[2].Replace("Y:", "").Trim(), CultureInfo.InvariantCulture);
+                double time = double.Parse(tokens[3].Replace("Time:", "").Trim(), CultureInfo.InvariantCulture);
                 int NumberOfSensors = int.Parse(tokens[4].Replace("Number of Sensors:", "").Trim());
-                double dqm = double.Parse(tokens[5].Replace("DQM:", "").Trim());
-                double mindqm = double.Parse(tokens[6].Replace("Min_DQM:", "").Trim());
-                double dqmTrigger = double.Parse(tokens[7].Replace("DQM_Trigger:", "").Trim());
-                double elesr = double.Parse(tokens[8].Replace("ElesR:", "").Trim());
-                double elesre = double.Parse(tokens[9].Replace("ElesRe:", "").Trim());
-                double initialEnergy = double.Parse(tokens[10].Replace("InitialEnergy:", "").Trim());
+                double dqm = double.Parse(tokens[5].Replace("DQM:", "").Trim(), CultureInfo.InvariantCulture);
+                double mindqm = double.Parse(tokens[6].Replace("Min_DQM:", "").Trim(), CultureInfo.InvariantCulture);
+                double dqmTrigger = double.Parse(tokens[7].Replace("DQM_Trigger:", "").Trim(), CultureInfo.InvariantCulture);
+                double elesr = double.Parse(tokens[8].Replace("ElesR:", "").Trim(), CultureInfo.InvariantCulture);
+                double elesre = double.Parse(tokens[9].Replace("ElesRe:", "").Trim(), CultureInfo.InvariantCulture);
+                double initialEnergy = double.Parse(tokens[10].Replace("InitialEnergy:", "").Trim(), CultureInfo.InvariantCulture);
                 int createdTargets = int.Parse(tokens[11].Replace("CreatedTargetCount:", "").Trim());
                 int detectedTargets = int.Parse(tokens[12].Replace("DetectedTargetCount:", "").Trim());
                 int undectectedTargets = int.Parse(tokens[13].Replace("UnDetectedTargetCount:", "").Trim());
@@ -473,7 +487,7 @@ namespace GraphTool
                 string detectionModel = tokens[15].Replace("DetectionModel:", "").Trim();
                 string routingType = tokens[16].Replace("RoutingType:", "").Trim();
                 string energyHoleMitigationStrategy = tokens[17].Replace("EnergyHoleMitigationStrategy:", "").Trim();
-                double prcDeploy = double.Parse(tokens[18].Replace("InitialNodePrc:", "").Trim());
+                double prcDeploy = double.Parse(tokens[18].Replace("InitialNodePrc:", "").Trim(), CultureInfo.InvariantCulture);
                 string redeploymentType = tokens[19].Replace("RedeploymentType:", "").Trim();
 
                 int tokenCount = 20;
@@ -486,16 +500,16 @@ namespace GraphTool
                     string[] elem = target.Split(",".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
                     // Drops anything between the word and '[', leaving "[x" and " y]".
                     elem[0] = elem[0].Substring(elem[0].IndexOf("["));
-                    double X = double.Parse(elem[0].Replace("[", "").Trim());
-                    double Y = double.Parse(elem[1].Replace("]", "").Trim());
+                    double X = double.Parse(elem[0].Replace("[", "").Trim(), CultureInfo.InvariantCulture);
+                    double Y = double.Parse(elem[1].Replace("]", "").Trim(), CultureInfo.InvariantCulture);
                     targets.Add(new GraphTool.Node((float)X, (float)Y));
                     tokenCount++;
                 }
 
                 string sink = tokens[tokenCount].Replace("sink", "").Trim();
                 string[] sinkParts = sink.Split(",".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
-                double sinkX = double.Parse(sinkParts[0].Replace("[", "").Trim());
-                double sinkY = double.Parse(sinkParts[1].Replace("]", "").Trim());
+                double sinkX = double.Parse(sinkParts[0].Replace("[", "").Trim(), CultureInfo.InvariantCulture);
+                double sinkY = double.Parse(sinkParts[1].Replace("]", "").Trim(), CultureInfo.InvariantCulture);
 
                 netList.Add(new GraphTool.Network());
                 netList[lCount].X_DIM = x;
@@ -548,20 +562,20 @@ namespace GraphTool
                     string[] innerTkn = inner.Split(" ".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
                     int snsrID = int.Parse(innerTkn[0].Replace("sensor_", "").Trim());
                     string[] innerLoc = innerTkn[1].Split(",".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
-                    double snsrX = double.Parse(innerLoc[0].Replace("[", "").Trim());
-                    double snsrY = double.Parse(innerLoc[1].Replace("]", "").Trim());
+                    double snsrX = double.Parse(innerLoc[0].Replace("[", "").Trim(), CultureInfo.InvariantCulture);
+                    double snsrY = double.Parse(innerLoc[1].Replace("]", "").Trim(), CultureInfo.InvariantCulture);
 
-                    double snsrE = double.Parse(innerTkn[2].Trim());
+                    double snsrE = double.Parse(innerTkn[2].Trim(), CultureInfo.InvariantCulture);
                     int snsrR = int.Parse(innerTkn[3].Trim());
                     // Only the exact, case-sensitive text "ENABLED" counts as enabled.
                     bool snsrEnabled = innerTkn[4].Trim().Equals("ENABLED");
                     int snsrDetectionCount = int.Parse(innerTkn[5].Trim());
                     int snsrTXPackets = int.Parse(innerTkn[6].Trim());
                     int snsrRXPackets = int.Parse(innerTkn[7].Trim());
-                    double snsrTXEnergy = double.Parse(innerTkn[8].Trim());
-                    double snsrRXEnergy = double.Parse(innerTkn[9].Trim());
-                    double snsrIDDLEEnergy = double.Parse(innerTkn[10].Trim());
-                    double snsrSLEEPEnergy = double.Parse(innerTkn[11].Trim());
+                    double snsrTXEnergy = double.Parse(innerTkn[8].Trim(), CultureInfo.InvariantCulture);
+                    double snsrRXEnergy = double.Parse(innerTkn[9].Trim(), CultureInfo.InvariantCulture);
+                    double snsrIDDLEEnergy = double.Parse(innerTkn[10].Trim(), CultureInfo.InvariantCulture);
+                    double snsrSLEEPEnergy = double.Parse(innerTkn[11].Trim(), CultureInfo.InvariantCulture);
 
                     // LivingNodes counts enabled sensors, not sensors with energy above zero.
                     if (snsrEnabled)
@@ -817,22 +831,29 @@ namespace GraphTool
 
         private void btnLivingNodes_Click(object sender, EventArgs e)
         {
+            if (netList == null)
+            {
+                MessageBox.Show("Load the data file first!");
+                return;
+            }
             SaveFileDialog save = new SaveFileDialog();
             if (save.ShowDialog() == DialogResult.OK)
             {
                 string path = save.FileName;
-                TextWriter writer=new StreamWriter(path);
-                writer.WriteLine("Time,WDQM,Energy,ConnectedNodes,Detections,Reports,Missed");
-                for(int i=0;i<netList.Count;i++)
+                using (TextWriter writer = new StreamWriter(path))
                 {
-                    Network net = netList[i];
-                    // The ".##" format drops leading zeros and keeps at most two decimals, so 0.5
-                    // is written as ".5".
-                    writer.WriteLine((net.Time / 60).ToString(".##") + "," + net.DQM.ToString(".##") + "," + net.Energy.ToString(".##") + "," + net.LivingNodes.ToString() + "," + net.DetectedTargets.ToString() + "," + net.DetectionsReportedToSink.ToString() + "," + net.UndetectedIntruders.ToString());
+                    writer.WriteLine("Time,WDQM,Energy,ConnectedNodes,Detections,Reports,Missed");
+                    for(int i=0;i<netList.Count;i++)
+                    {
+                        Network net = netList[i];
+                        // Numbers keep at most two decimals and a decimal point whatever the
+                        // current culture, so 0.5 is written as "0.5" and zero as "0".
+                        writer.WriteLine((net.Time / 60).ToString("0.##", CultureInfo.InvariantCulture) + "," + net.DQM.ToString("0.##", CultureInfo.InvariantCulture) + "," + net.Energy.ToString("0.##", CultureInfo.InvariantCulture) + "," + net.LivingNodes.ToString() + "," + net.DetectedTargets.ToString() + "," + net.DetectionsReportedToSink.ToString() + "," + net.UndetectedIntruders.ToString());
+                    }
+                    writer.Flush();
+                    writer.Close();
+                    writer.Dispose();
                 }
-                writer.Flush();
-                writer.Close();
-                writer.Dispose();
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 
 namespace HealthFileToCsv
@@ -44,10 +45,10 @@ namespace HealthFileToCsv
             for (int i = 0; i < netList.Count; i++)
             {
                 Network net = netList[i];
-                // Time is divided by 60 to give minutes, e.g. 150 becomes 2.5. Format ".##" prints
-                // no leading zero, so 0.5 appears as ".5" and zero as empty; number formats follow
-                // the current culture, which can put a comma in and break the columns.
-                textWriter.WriteLine(((net.Time / 60).ToString(".##")) + "," + (net.DQM.ToString(".##")) + "," + (net.Energy.ToString(".##")) + "," + (net.LivingNodes.ToString()) + "," + (net.DetectedTargets.ToString()) + "," + (net.DetectionsReportedToSink.ToString()) + "," + (net.UndetectedIntruders.ToString()));
+                // Time is divided by 60 to give minutes, e.g. 150 becomes 2.5. Numbers keep at most
+                // two decimals and a decimal point whatever the current culture, so no comma
+                // breaks the columns.
+                textWriter.WriteLine(((net.Time / 60).ToString("0.##", CultureInfo.InvariantCulture)) + "," + (net.DQM.ToString("0.##", CultureInfo.InvariantCulture)) + "," + (net.Energy.ToString("0.##", CultureInfo.InvariantCulture)) + "," + (net.LivingNodes.ToString()) + "," + (net.DetectedTargets.ToString()) + "," + (net.DetectionsReportedToSink.ToString()) + "," + (net.UndetectedIntruders.ToString()));
             }
             textWriter.Flush();
             textWriter.Close();
@@ -91,15 +92,15 @@ namespace HealthFileToCsv
 
                 // Fields are read by fixed position after blank lines are dropped, so the block
                 // layout must not change; lines 0 to 2 are skipped.
-                double time = double.Parse(fileLines[3].Replace("Time:", "").Trim());
+                double time = double.Parse(fileLines[3].Replace("Time:", "").Trim(), CultureInfo.InvariantCulture);
                 int NumberOfSensors = int.Parse(fileLines[4].Replace("Number of Sensors:", "").Trim());
-                double dqm = double.Parse(fileLines[5].Replace("DQM:", "").Trim());
-                double min_dqm = double.Parse(fileLines[6].Replace("Min_DQM:", "").Trim());
-                double dqm_t = double.Parse(fileLines[7].Replace("DQM_Trigger:", "").Trim());
+                double dqm = double.Parse(fileLines[5].Replace("DQM:", "").Trim(), CultureInfo.InvariantCulture);
+                double min_dqm = double.Parse(fileLines[6].Replace("Min_DQM:", "").Trim(), CultureInfo.InvariantCulture);
+                double dqm_t = double.Parse(fileLines[7].Replace("DQM_Trigger:", "").Trim(), CultureInfo.InvariantCulture);
 
-                double ElesR = double.Parse(fileLines[8].Replace("ElesR:", "").Trim());
-                double ElesRe = double.Parse(fileLines[9].Replace("ElesRe:", "").Trim());
-                double initialE = double.Parse(fileLines[10].Replace("InitialEnergy:", "").Trim());
+                double ElesR = double.Parse(fileLines[8].Replace("ElesR:", "").Trim(), CultureInfo.InvariantCulture);
+                double ElesRe = double.Parse(fileLines[9].Replace("ElesRe:", "").Trim(), CultureInfo.InvariantCulture);
+                double initialE = double.Parse(fileLines[10].Replace("InitialEnergy:", "").Trim(), CultureInfo.InvariantCulture);
 
                 int targetsC = int.Parse(fileLines[11].Replace("CreatedTargetCount:", "").Trim());
                 int targetsD = int.Parse(fileLines[12].Replace("DetectedTargetCount:", "").Trim());
@@ -110,7 +111,7 @@ namespace HealthFileToCsv
                 string RoutingType = fileLines[16].Replace("RoutingType:", "").Trim();
 
                 string EnergyHoleMitigationStrategy = fileLines[17].Replace("EnergyHoleMitigationStrategy:", "").Trim();
-                double InitialNodePrc = double.Parse(fileLines[18].Replace("InitialNodePrc:", "").Trim());
+                double InitialNodePrc = double.Parse(fileLines[18].Replace("InitialNodePrc:", "").Trim(), CultureInfo.InvariantCulture);
 
                 string RedeploymentType = fileLines[19].Replace("RedeploymentType:", "").Trim();
 
@@ -126,8 +127,8 @@ namespace HealthFileToCsv
                     // Drops the index and colon before "[", so "0 : [160.4, 161.8]" leaves
                     // "[160.4".
                     s[0] = s[0].Substring(s[0].IndexOf("["));
-                    double targetX = double.Parse(s[0].Replace("[", "").Trim());
-                    double targetY = double.Parse(s[1].Replace("]", "").Trim());
+                    double targetX = double.Parse(s[0].Replace("[", "").Trim(), CultureInfo.InvariantCulture);
+                    double targetY = double.Parse(s[1].Replace("]", "").Trim(), CultureInfo.InvariantCulture);
                     // Coordinates are narrowed to float here, losing precision past about seven
                     // digits.
                     targets.Add(new Node((float)targetX, (float)targetY));
@@ -138,8 +139,8 @@ namespace HealthFileToCsv
                 // with "sink" followed directly by the bracket.
                 string sinkLine = fileLines[LineIndex].Replace("sink", "").Trim();
                 string[] ss = sinkLine.Split(",".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
-                double sinkX = double.Parse(ss[0].Replace("[", "").Trim());
-                double sinkY = double.Parse(ss[1].Replace("]", "").Trim());
+                double sinkX = double.Parse(ss[0].Replace("[", "").Trim(), CultureInfo.InvariantCulture);
+                double sinkY = double.Parse(ss[1].Replace("]", "").Trim(), CultureInfo.InvariantCulture);
                 netList.Add(new Network());
                 netList[CurrentIndex].Time = time;
 
@@ -185,18 +186,18 @@ namespace HealthFileToCsv
                     string[] s = sensorLine.Split(" ".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
                     int ID = int.Parse(s[0].Replace("sensor_", "").Trim());
                     string[] s1 = s[1].Split(",".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
-                    double X = double.Parse(s1[0].Replace("[", "").Trim());
-                    double Y = double.Parse(s1[1].Replace("]", "").Trim());
-                    double Energy = double.Parse(s[2].Trim());
+                    double X = double.Parse(s1[0].Replace("[", "").Trim(), CultureInfo.InvariantCulture);
+                    double Y = double.Parse(s1[1].Replace("]", "").Trim(), CultureInfo.InvariantCulture);
+                    double Energy = double.Parse(s[2].Trim(), CultureInfo.InvariantCulture);
                     int relay = int.Parse(s[3].Trim());
                     bool enabled = s[4].Trim().Equals("ENABLED");
                     int numOfTargetsDetected = int.Parse(s[5].Trim());
                     int TX_Packets = int.Parse(s[6].Trim());
                     int RX_Packets = int.Parse(s[7].Trim());
-                    double TX_Energy = double.Parse(s[8].Trim());
-                    double RX_Energy = double.Parse(s[9].Trim());
-                    double IDDLE_Energy = double.Parse(s[10].Trim());
-                    double SLEEP_Energy = double.Parse(s[11].Trim());
+                    double TX_Energy = double.Parse(s[8].Trim(), CultureInfo.InvariantCulture);
+                    double RX_Energy = double.Parse(s[9].Trim(), CultureInfo.InvariantCulture);
+                    double IDDLE_Energy = double.Parse(s[10].Trim(), CultureInfo.InvariantCulture);
+                    double SLEEP_Energy = double.Parse(s[11].Trim(), CultureInfo.InvariantCulture);
 
                     if (enabled)
                         netList[CurrentIndex].LivingNodes++;
