@@ -75,7 +75,7 @@ namespace GraphTool
             this.lblY = new System.Windows.Forms.Label();
             this.lblLivingNodes = new System.Windows.Forms.Label();
             this.lnkSavePicture = new System.Windows.Forms.LinkLabel();
-            this.lblEventNumber = new System.Windows.Forms.Label();
+            this.lblTime = new System.Windows.Forms.Label();
             this.lblNodeCountTotal = new System.Windows.Forms.Label();
             this.colorDialog = new System.Windows.Forms.ColorDialog();
             this.toolTip = new System.Windows.Forms.ToolTip(this.components);
@@ -150,7 +150,7 @@ namespace GraphTool
             this.pnlGraph.Controls.Add(this.lblY);
             this.pnlGraph.Controls.Add(this.lblLivingNodes);
             this.pnlGraph.Controls.Add(this.lnkSavePicture);
-            this.pnlGraph.Controls.Add(this.lblEventNumber);
+            this.pnlGraph.Controls.Add(this.lblTime);
             this.pnlGraph.Controls.Add(this.lblNodeCountTotal);
             this.pnlGraph.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlGraph.Location = new System.Drawing.Point(0, 0);
@@ -166,7 +166,7 @@ namespace GraphTool
             this.btnExport.TabIndex = 66;
             this.btnExport.Text = "Export Data";
             this.btnExport.UseVisualStyleBackColor = true;
-            this.btnExport.Click += new System.EventHandler(this.btnLivingNodes_Click);
+            this.btnExport.Click += new System.EventHandler(this.btnExport_Click);
             // 
             // label6
             // 
@@ -779,16 +779,16 @@ namespace GraphTool
             this.lnkSavePicture.Text = "Save Picture";
             this.lnkSavePicture.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkSavePicture_LinkClicked);
             // 
-            // lblEventNumber
+            // lblTime
             // 
-            this.lblEventNumber.AutoSize = true;
-            this.lblEventNumber.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblEventNumber.ForeColor = System.Drawing.SystemColors.MenuHighlight;
-            this.lblEventNumber.Location = new System.Drawing.Point(11, 13);
-            this.lblEventNumber.Name = "lblEventNumber";
-            this.lblEventNumber.Size = new System.Drawing.Size(80, 13);
-            this.lblEventNumber.TabIndex = 1;
-            this.lblEventNumber.Text = "Time (min): 0";
+            this.lblTime.AutoSize = true;
+            this.lblTime.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTime.ForeColor = System.Drawing.SystemColors.MenuHighlight;
+            this.lblTime.Location = new System.Drawing.Point(11, 13);
+            this.lblTime.Name = "lblTime";
+            this.lblTime.Size = new System.Drawing.Size(80, 13);
+            this.lblTime.TabIndex = 1;
+            this.lblTime.Text = "Time (min): 0";
             // 
             // lblNodeCountTotal
             // 
@@ -832,7 +832,7 @@ namespace GraphTool
         private System.Windows.Forms.Label lblY;
         private System.Windows.Forms.Label lblLivingNodes;
         private System.Windows.Forms.LinkLabel lnkSavePicture;
-        private System.Windows.Forms.Label lblEventNumber;
+        private System.Windows.Forms.Label lblTime;
         private System.Windows.Forms.PictureBox picNetGraph;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label lblX;

@@ -76,7 +76,7 @@ namespace GraphTool
             lblNodeCountTotal.Text = "Total Nodes: " + (network.Nodes.Count - 1).ToString();
             lblLivingNodes.Text = "Living Nodes: " + network.LivingNodes.ToString();
             // Time is stored in seconds; for example, 90 s shows as 1.5.
-            lblEventNumber.Text = "Time (min): " + (network.Time / 60).ToString(".##");
+            lblTime.Text = "Time (min): " + (network.Time / 60).ToString(".##");
 
 
 
@@ -482,7 +482,7 @@ namespace GraphTool
                 double initialEnergy = double.Parse(tokens[10].Replace("InitialEnergy:", "").Trim(), CultureInfo.InvariantCulture);
                 int createdTargets = int.Parse(tokens[11].Replace("CreatedTargetCount:", "").Trim());
                 int detectedTargets = int.Parse(tokens[12].Replace("DetectedTargetCount:", "").Trim());
-                int undectectedTargets = int.Parse(tokens[13].Replace("UnDetectedTargetCount:", "").Trim());
+                int undetectedTargets = int.Parse(tokens[13].Replace("UnDetectedTargetCount:", "").Trim());
                 int detectionsReported = int.Parse(tokens[14].Replace("DetectionsReportedToSink:", "").Trim());
                 string detectionModel = tokens[15].Replace("DetectionModel:", "").Trim();
                 string routingType = tokens[16].Replace("RoutingType:", "").Trim();
@@ -530,7 +530,7 @@ namespace GraphTool
                 netList[lCount].CreatedTargets = createdTargets;
                 netList[lCount].DetectedTargets = detectedTargets;
                 netList[lCount].DetectionsReportedToSink = detectionsReported;
-                netList[lCount].UndetectedIntruders = undectectedTargets;
+                netList[lCount].UndetectedIntruders = undetectedTargets;
                 netList[lCount].DetectionModel = detectionModel;
                 netList[lCount].RoutingType = routingType;
                 netList[lCount].EnergyHoleMitigationStrategy = energyHoleMitigationStrategy;
@@ -829,7 +829,7 @@ namespace GraphTool
             }
         }
 
-        private void btnLivingNodes_Click(object sender, EventArgs e)
+        private void btnExport_Click(object sender, EventArgs e)
         {
             if (netList == null)
             {

@@ -53,7 +53,7 @@ namespace Tests
 
         string TimeLabel
         {
-            get { return Field<Label>("lblEventNumber").Text; }
+            get { return Field<Label>("lblTime").Text; }
         }
 
         [Fact]
