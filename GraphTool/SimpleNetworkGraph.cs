@@ -78,9 +78,6 @@ namespace GraphTool
             // Time is stored in seconds; for example, 90 s shows as 1.5.
             lblTime.Text = "Time (min): " + (network.Time / 60).ToString(".##");
 
-
-
-
             lblDQM.Text = "DQM: " + network.DQM.ToString("#.##");
             lblMinDQM.Text = "MinDQM: " + network.Min_DQM.ToString("#.##");
             lblDQM_Trigger.Text = "DQM_Trigger: " + network.DQM_Trigger.ToString("#.##");
@@ -92,11 +89,6 @@ namespace GraphTool
             lblMitigation.Text = "Mitigation: " + network.EnergyHoleMitigationStrategy;
             lblInitialNodePrc.Text = "InitialNodePrc: " + network.InitialNodePrc.ToString("#.##");
             lblRedeploymentType.Text = "RedeploymentType: " + network.RedeploymentType;
-
-
-
-
-
 
             lblCreatedTargets.Text = "Intruders: " + network.CreatedTargets.ToString();
             lblDetectedTargets.Text = "Detections: " + network.DetectedTargets.ToString();
@@ -150,13 +142,6 @@ namespace GraphTool
                 l.FillPolygon(new SolidBrush(Color.Red), new PointF[] { pf1, pf2, pf3 });
                 l.DrawString(" - Dead Node", legendFont, new SolidBrush(Color.Black), new Point(20, 45));
                 l.Dispose();
-
-
-
-
-
-
-
 
                 // Rebuilt on every paint so that edits to the threshold boxes take effect on the
                 // next redraw.
@@ -277,8 +262,6 @@ namespace GraphTool
                     }
                 }
 
-
-
                 //Draw Targets
                 foreach (Node targetBase in network.Targets)
                 {
@@ -376,8 +359,6 @@ namespace GraphTool
 
         }
 
-        
-
         private void SetNetworkStatus()
         {
             network = netList[curPos];
@@ -448,9 +429,7 @@ namespace GraphTool
             stRead.Close();
             stRead.Dispose();
             bool reachedEnd = false;
-            int sIndx, eIndx;
-            sIndx = 0;
-            eIndx = 0;
+            int sIndx = 0, eIndx = 0;
             int lCount = -1;
             int x, y;
             while (!reachedEnd)
@@ -466,10 +445,9 @@ namespace GraphTool
                     reachedEnd = true;
                     break;
                 }
-                lCount++; ;
+                lCount++;
                 string snippet = text.Substring(sIndx, eIndx - sIndx);
-                string[] tokens;
-                tokens = snippet.Split(Environment.NewLine.ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+                string[] tokens = snippet.Split(Environment.NewLine.ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
                 x = (int)double.Parse(tokens[1].Replace("X:", "").Trim(), CultureInfo.InvariantCulture);
                 y = (int)double.Parse(tokens[2].Replace("Y:", "").Trim(), CultureInfo.InvariantCulture);
                 double time = double.Parse(tokens[3].Replace("Time:", "").Trim(), CultureInfo.InvariantCulture);
@@ -502,7 +480,7 @@ namespace GraphTool
                     elem[0] = elem[0].Substring(elem[0].IndexOf("["));
                     double X = double.Parse(elem[0].Replace("[", "").Trim(), CultureInfo.InvariantCulture);
                     double Y = double.Parse(elem[1].Replace("]", "").Trim(), CultureInfo.InvariantCulture);
-                    targets.Add(new GraphTool.Node((float)X, (float)Y));
+                    targets.Add(new Node((float)X, (float)Y));
                     tokenCount++;
                 }
 
@@ -511,7 +489,7 @@ namespace GraphTool
                 double sinkX = double.Parse(sinkParts[0].Replace("[", "").Trim(), CultureInfo.InvariantCulture);
                 double sinkY = double.Parse(sinkParts[1].Replace("]", "").Trim(), CultureInfo.InvariantCulture);
 
-                netList.Add(new GraphTool.Network());
+                netList.Add(new Network());
                 netList[lCount].X_DIM = x;
                 netList[lCount].Y_DIM = y;
                 netList[lCount].Time = time;
@@ -539,7 +517,7 @@ namespace GraphTool
                 netList[lCount].Targets = targets;
 
                 netList[lCount].Energy = 0;
-                netList[lCount].Nodes = new List<GraphTool.Node>();
+                netList[lCount].Nodes = new List<Node>();
                 Node node = new Node();
                 node.ID = 0;
                 node.Relay = -1;
@@ -580,7 +558,7 @@ namespace GraphTool
                     // LivingNodes counts enabled sensors, not sensors with energy above zero.
                     if (snsrEnabled)
                         netList[lCount].LivingNodes++;
-                    Node sensor = new GraphTool.Node();
+                    Node sensor = new Node();
                     // The node ID comes from the line's position, not from the parsed sensor_
                     // number. Relay values index Nodes by position, so sensor lines must be listed
                     // in order 1..N for relay lines to point at the right node.

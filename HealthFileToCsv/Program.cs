@@ -48,7 +48,7 @@ namespace HealthFileToCsv
                 // Time is divided by 60 to give minutes, e.g. 150 becomes 2.5. Numbers keep at most
                 // two decimals and a decimal point whatever the current culture, so no comma
                 // breaks the columns.
-                textWriter.WriteLine(((net.Time / 60).ToString("0.##", CultureInfo.InvariantCulture)) + "," + (net.DQM.ToString("0.##", CultureInfo.InvariantCulture)) + "," + (net.Energy.ToString("0.##", CultureInfo.InvariantCulture)) + "," + (net.LivingNodes.ToString()) + "," + (net.DetectedTargets.ToString()) + "," + (net.DetectionsReportedToSink.ToString()) + "," + (net.UndetectedIntruders.ToString()));
+                textWriter.WriteLine((net.Time / 60).ToString("0.##", CultureInfo.InvariantCulture) + "," + net.DQM.ToString("0.##", CultureInfo.InvariantCulture) + "," + net.Energy.ToString("0.##", CultureInfo.InvariantCulture) + "," + net.LivingNodes.ToString() + "," + net.DetectedTargets.ToString() + "," + net.DetectionsReportedToSink.ToString() + "," + net.UndetectedIntruders.ToString());
             }
             textWriter.Flush();
             textWriter.Close();
@@ -84,11 +84,10 @@ namespace HealthFileToCsv
                 CurrentIndex++;
                 // The END marker line itself is excluded from the block text.
                 string singleFile = content.Substring(indexOf_Start, indexOf_End - indexOf_Start);
-                string[] fileLines;
                 // Splitting on both CR and LF with empty entries removed handles CRLF and LF files
                 // alike, but also drops blank lines, which shifts no index only because they are
                 // removed everywhere.
-                fileLines = singleFile.Split(Environment.NewLine.ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+                string[] fileLines = singleFile.Split(Environment.NewLine.ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
 
                 // Fields are read by fixed position after blank lines are dropped, so the block
                 // layout must not change; lines 0 to 2 are skipped.
